@@ -41,12 +41,20 @@ namespace Social_SIte_Submitter
                 if (conn.State != ConnectionState.Closed)
                     conn.Close();
                 conn.Open();
-                cmd.ExecuteNonQuery();
-                conn.Close();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    conn.Close();
+                }
                 MessageBox.Show("data updated");
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return;
             }
             Close();
         }
@@ -67,12 +75,19 @@ namespace Social_SIte_Submitter
                 if (conn.State != ConnectionState.Closed)
                     conn.Close();
                 conn.Open();
-                da.Fill(dt);
+                try
+                {
+                    da.Fill(dt);
+                }
+                finally
+                {
+                    conn.Close();
+                }
                 return dt;
             }
             catch (Exception ex)
             {
-                return new DataTable();
+                throw;
             }
         }
 
@@ -96,6 +111,7 @@ namespace Social_SIte_Submitter
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

@@ -58,7 +58,21 @@ namespace System.Data.OleDb
 
         public int ExecuteNonQuery()
         {
-            return Inner.ExecuteNonQuery();
+            try
+            {
+                return Inner.ExecuteNonQuery();
+            }
+            finally
+            {
+                Release();
+            }
+        }
+
+        // Mono.Data.Sqlite keeps a run command's statement, and with it the data file, open past the
+        // connection's Close; setting the connection again frees it, so Close lets the file go as Jet's does.
+        internal void Release()
+        {
+            Inner.Connection = connection.Inner;
         }
     }
 
@@ -68,7 +82,14 @@ namespace System.Data.OleDb
 
         public int Fill(DataTable dataTable)
         {
-            return new SqliteDataAdapter(SelectCommand.Inner).Fill(dataTable);
+            try
+            {
+                return new SqliteDataAdapter(SelectCommand.Inner).Fill(dataTable);
+            }
+            finally
+            {
+                SelectCommand.Release();
+            }
         }
     }
 }

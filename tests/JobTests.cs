@@ -69,20 +69,7 @@ public class JobTests : IDisposable
         form.Show();
         foreach (var b in Boxes)
             form.Controls[b].Text = b + " typed";
-        Form message = null;
-        var timer = new Timer { Interval = 200 };
-        timer.Tick += (s, e) =>
-        {
-            message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
-            if (message != null)
-            {
-                timer.Stop();
-                message.Close();
-            }
-        };
-        timer.Start();
-        ((Button)form.Controls["Button1"]).PerformClick();
-        Assert.NotNull(message);
+        Assert.Equal(1, CloseMessages(() => ((Button)form.Controls["Button1"]).PerformClick()));
         Assert.True(form.IsDisposed);
         using (var conn = new SqliteConnection("Data Source=social-demo.mdb"))
         using (var cmd = new SqliteCommand("select " + string.Join(",", Columns) + " from mydata", conn))
@@ -95,14 +82,49 @@ public class JobTests : IDisposable
     }
 
     [Fact]
+    public void WhenSetDataFailsItSaysSoAndKeepsTheTypedBoxes()
+    {
+        MakeDatabase();
+        using (var form = new MyData())
+        {
+            form.Show();
+            form.Controls["txtname"].Text = "typed";
+            File.Delete("social-demo.mdb");
+            Assert.Equal(1, CloseMessages(() => ((Button)form.Controls["Button1"]).PerformClick()));
+            Assert.False(form.IsDisposed);
+            Assert.Equal("typed", form.Controls["txtname"].Text);
+        }
+    }
+
+    [Fact]
     public void WithoutTheDatabaseMyDataOpensWithEmptyBoxesAndMakesNone()
     {
         using (var form = new MyData())
         {
-            form.Show();
+            CloseMessages(form.Show);
             Assert.All(Boxes, b => Assert.Equal("", form.Controls[b].Text));
         }
         Assert.False(File.Exists("social-demo.mdb"));
+    }
+
+    // Runs the step while a timer closes each message box it shows; returns how many were shown.
+    static int CloseMessages(Action step)
+    {
+        var shown = Application.OpenForms.Cast<Form>().ToList();
+        int closed = 0;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (var message in Application.OpenForms.Cast<Form>().Except(shown).ToList())
+            {
+                message.Close();
+                closed++;
+            }
+        };
+        timer.Start();
+        step();
+        timer.Dispose();
+        return closed;
     }
 
     // The database as the build makes it, from the shipped SQL.
