@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -11,7 +10,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace Social_SIte_Submitter
 {
     [DesignerGenerated]
-  public  class Help : Form
+    public class Help : Form
     {
         private IContainer components;
         [AccessedThroughProperty("Button1")]
@@ -23,19 +22,15 @@ namespace Social_SIte_Submitter
         [AccessedThroughProperty("Label2")]
         private Label _Label2;
 
-        // Form overrides dispose to clean up the component list.
-
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
         [DebuggerNonUserCode()]
         public Help()
         {
             Load += Help_Load;
-            lock (__ENCList)
-                __ENCList.Add(new WeakReference(this));
             //This call is required by the Windows Form Designer.
             InitializeComponent();
         }
 
+        // Form overrides dispose to clean up the component list.
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
