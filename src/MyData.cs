@@ -85,7 +85,7 @@ namespace Social_SIte_Submitter
                 }
                 return dt;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
             }
